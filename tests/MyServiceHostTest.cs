@@ -16,7 +16,6 @@ namespace BasicHost {
       Assert.Equal("Hello World", factory.CreateChannel().MyOperation1("World"));
       factory.Close();
       MyServiceHost.StopService();
-      Trace.Flush();
       Assert.Contains("Address: " + address, log.ToString());
       Assert.Equal(CommunicationState.Closed, MyServiceHost.myServiceHost.State);
     }
